@@ -9,7 +9,8 @@ TopDownMove player = new TopDownMove { animator = new Animator() };
 Input.axes["Horizontal"] = float.Parse(args[0]);
 Input.axes["Vertical"] = float.Parse(args[1]);
 Time.deltaTime = 1f / 60;
-for (int frame = 0; frame < int.Parse(args[2]); frame++)
+int frames = int.Parse(args[2]);
+for (int frame = 0; frame < frames; frame++)
 {
     player.SendMessage("Update");
 }
